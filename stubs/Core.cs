@@ -1,0 +1,64 @@
+// Stands in for the Ramco VirtualWorks runtime (Ramco.VW.RT.Web.Core): the types that the callouts
+// implement and are handed, and the session manager and message object, as plain working classes.
+using System.Collections.Generic;
+
+namespace Ramco.VW.RT.Web.Core
+{
+    public interface IILBO
+    {
+    }
+
+    public interface IContext
+    {
+    }
+
+    public interface IGlobalVariable
+    {
+    }
+
+    public interface IScreenObjectLauncher
+    {
+    }
+
+    public interface IDataBroker
+    {
+    }
+
+    public interface IMessage
+    {
+        void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sErrDetail, string sSeverity);
+    }
+
+    public interface ISessionManager
+    {
+        IMessage GetMessageObject();
+    }
+
+    /// <summary>One message as it was given to the message object.</summary>
+    public class MessageEntry
+    {
+        public string ErrNumber, ErrMessage, Method, ErrDetail, Severity;
+    }
+
+    /// <summary>Keeps every message it is given, in order.</summary>
+    public class Message : IMessage
+    {
+        public readonly List<MessageEntry> Messages = new List<MessageEntry>();
+
+        public void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sErrDetail, string sSeverity)
+        {
+            Messages.Add(new MessageEntry { ErrNumber = sErrNumber, ErrMessage = sErrMessage, Method = sMethod, ErrDetail = sErrDetail, Severity = sSeverity });
+        }
+    }
+
+    /// <summary>The session's manager: hands out the session's one message object.</summary>
+    public class SessionManager : ISessionManager
+    {
+        readonly Message message = new Message();
+
+        public IMessage GetMessageObject()
+        {
+            return message;
+        }
+    }
+}
