@@ -1,5 +1,5 @@
-// Stands in for the Ramco VirtualWorks runtime: the controls, request state and callout
-// namespaces that the callouts name.
+// Stands in for the Ramco VirtualWorks runtime: the control and request state types that the
+// callouts name.
 namespace Ramco.VW.RT.Web.Controls
 {
     public interface IControl
@@ -10,13 +10,6 @@ namespace Ramco.VW.RT.Web.Controls
 namespace Ramco.VW.RT.State
 {
     public class VWRequestState
-    {
-    }
-}
-
-namespace Plf.Ramco.WebCallout.Interface
-{
-    public interface IIlboCallOut
     {
     }
 }

@@ -1,9 +1,10 @@
-using System;
-using System.IO;
 using System.Web;
-using System.Web.SessionState;
+using adepadddset_host;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
+
+// The callouts find their session in HttpContext.Current, which every test sets.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace adepadddset_.Tests
 {
@@ -17,27 +18,15 @@ namespace adepadddset_.Tests
 
         static void Fill(string callout)
         {
-            object instance = Activator.CreateInstance(typeof(adepadddcateadl).Assembly.GetType("adepadddset_." + callout));
+            object instance = Program.CreateCallout(callout);
             instance.GetType().GetMethod("FillMessageObject").Invoke(instance, new object[] { callout + " : PreProcess1()", "ILBO0011", "failed" });
         }
 
         [Theory, MemberData(nameof(Callouts))]
         public void PutsTheErrorIntoTheSessionsMessageObject(string callout)
         {
-            var sessionManager = new SessionManager();
-            var context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
-            SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s", new SessionStateItemCollection(),
-                new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-            context.Session["SessionManager"] = sessionManager;
-            HttpContext.Current = context;
-            try
-            {
-                Fill(callout);
-            }
-            finally
-            {
-                HttpContext.Current = null;
-            }
+            SessionManager sessionManager = Program.StartSession();
+            Fill(callout);
             MessageEntry message = Assert.Single(((Message)sessionManager.GetMessageObject()).Messages);
             Assert.Equal(new[] { "ILBO0011", "failed", callout + " : PreProcess1()", "", "5" },
                 new[] { message.ErrNumber, message.ErrMessage, message.Method, message.ErrDetail, message.Severity });

@@ -16,7 +16,7 @@ using Plf.Ramco.WebCallout.Interface;
 
 namespace adepadddset_
 {
-    public class adepadddcalhlp: IILBO, IIlboCallOut
+    public class adepadddcalhlp: IILBO, IContext, IIlboCallOut
     {
         /*
          * Non Executable Method(not invoked from menu)

@@ -1,0 +1,82 @@
+// Stands in for the Ramco VirtualWorks runtime's callout interface: the hooks that the runtime calls
+// around every stage of a screen request, in the forms that the callouts have and the host calls.
+using System;
+using System.Collections.Generic;
+using System.Xml;
+using Ramco.VW.RT.State;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.Web.Core;
+
+namespace Plf.Ramco.WebCallout.Interface
+{
+    public interface IIlboCallOut
+    {
+        bool Constructor_Start(ref Dictionary<string, object> htContextItems);
+        bool Constructor_After_AddViewInfo(ref Dictionary<string, object> htContextItems);
+        bool Constructor_After_InitializeControls(ref Dictionary<string, object> htContextItems);
+        bool Constructor_End(ref Dictionary<string, object> htContextItems);
+        void AddViewInfo_Start(ref Dictionary<string, object> htContextItems);
+        void AddViewInfo_After_Context(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext);
+        void AddViewInfo_End(ref Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext);
+        void InitializeControls_Start(ref Dictionary<string, object> htContextItems);
+        void InitializeControls_End(ref Dictionary<string, object> htContextItems);
+
+        bool PreProcess1_Start(ref Dictionary<string, object> htContextItems);
+        bool PreProcess1_End(ref Dictionary<string, object> htContextItems);
+        bool PreProcess2_Start(ref Dictionary<string, object> htContextItems);
+        bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems);
+        bool PreProcess2_End(ref Dictionary<string, object> htContextItems);
+        bool PreProcess3_Start(ref Dictionary<string, object> htContextItems);
+        bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems);
+        bool PreProcess3_End(ref Dictionary<string, object> htContextItems);
+
+        void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems);
+        void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems);
+        object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems);
+        object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems);
+
+        void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems);
+        void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems);
+        void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Dictionary<string, object> htContextItems, ref Exception ex);
+        long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems);
+        long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems);
+        string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems);
+        string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems);
+        IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID);
+        IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID);
+        IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems);
+
+        bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems);
+        bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker);
+        bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker);
+        bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult);
+        bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult);
+        bool ExecuteService_Start(ref string sServiceName);
+        bool ExecuteService_End(ref string sServiceName);
+
+        bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems);
+        bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker);
+        bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker);
+        bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult);
+        bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems);
+        bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState);
+        bool EndExecuteService_End(ref IAsyncResult ar);
+        bool EndPerformTask_Start(IAsyncResult ar);
+        bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker);
+        bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult);
+        bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult);
+
+        void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems);
+        void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems);
+        void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems);
+        void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems);
+        void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems);
+        void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo);
+        void GetTaskData_End(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo);
+        string GetDisplayURL_Start(ref string sTabName);
+        string GetDisplayURL_End(ref string sTabName);
+
+        void ResetControls_Start(ref Dictionary<string, object> htContextItems);
+        void ResetControls_End(ref Dictionary<string, object> htContextItems);
+    }
+}
