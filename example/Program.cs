@@ -225,7 +225,7 @@ namespace adepadddset_host
         }
 
         /// <summary>The screen's XML, built from the data items that were set: their names and values.</summary>
-        public XmlNode ScreenXml()
+        XmlNode ScreenXml()
         {
             var document = new XmlDocument();
             XmlElement screen = document.CreateElement("screen");
