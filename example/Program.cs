@@ -147,7 +147,7 @@ namespace adepadddset_host
             Say("GetContextValue_End", hooks.GetContextValue_End(ref contextName, ref items));
         }
 
-        /// <summary>Sets each <c>name=value</c> data item and reads it back; an item without '=' is a failed SetDataItem.</summary>
+        /// <summary>Sets each <c>name=value</c> data item and reads it back; an item set again keeps its last value, and an item without '=' is a failed SetDataItem.</summary>
         public void DataItems(string controlID, IEnumerable<string> arguments)
         {
             foreach (string argument in arguments)
@@ -176,7 +176,11 @@ namespace adepadddset_host
                         + "\", sDataItemName = \"" + itemName + "\", nInstance = " + instance + ", sValue = \"" + value + "\")", "ILBO0007", ex.Message });
                     continue;
                 }
-                dataItems.Add(new KeyValuePair<string, string>(itemName, value));
+                int index = dataItems.FindIndex(item => item.Key == itemName);
+                if (index < 0)
+                    dataItems.Add(new KeyValuePair<string, string>(itemName, value));
+                else
+                    dataItems[index] = new KeyValuePair<string, string>(itemName, value);
                 Say("GetDataItemInstances_Start", hooks.GetDataItemInstances_Start(ref linkID, ref itemName, ref items));
                 Say("GetDataItemInstances", ilbo.GetDataItemInstances(linkID, itemName));
                 Say("GetDataItemInstances_End", hooks.GetDataItemInstances_End(ref linkID, ref itemName, ref items));
@@ -224,7 +228,7 @@ namespace adepadddset_host
             Say("EndPerformTask_End", hooks.EndPerformTask_End(result, ref items, ref context, ref sessionManager, ref message, ref launcher, ref broker, ref serviceResult));
         }
 
-        /// <summary>The screen's XML, built from the data items that were set: their names and values.</summary>
+        /// <summary>The screen's XML, built from the data items that were set: each name once, with its last value.</summary>
         XmlNode ScreenXml()
         {
             var document = new XmlDocument();

@@ -113,7 +113,7 @@ namespace adepadddset_.Tests
         {
             string[] lines = Run(callout, request =>
             {
-                request.DataItems("btnSave", new[] { "rule_code=R1", "amount=250" });
+                request.DataItems("btnSave", new[] { "rule_code=R0", "amount=250", "rule_code=R1" });
                 request.ScreenData("click");
             });
             Assert.Equal(new[]
