@@ -2,7 +2,9 @@
 // a callout by its type name and drives one screen request through it, printing every call it makes
 // and what the callout answered.
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.IO;
 using System.Web;
 using System.Web.SessionState;
@@ -74,7 +76,7 @@ namespace adepadddset_host
         IScreenObjectLauncher launcher;
         IDataBroker broker;
         Dictionary<string, object> items = new Dictionary<string, object>();
-        readonly List<KeyValuePair<string, string>> dataItems = new List<KeyValuePair<string, string>>();
+        readonly OrderedDictionary dataItems = new OrderedDictionary();
         readonly TextWriter output;
 
         public ScreenRequest(object callout, SessionManager sessionManager, TextWriter output)
@@ -176,11 +178,7 @@ namespace adepadddset_host
                         + "\", sDataItemName = \"" + itemName + "\", nInstance = " + instance + ", sValue = \"" + value + "\")", "ILBO0007", ex.Message });
                     continue;
                 }
-                int index = dataItems.FindIndex(item => item.Key == itemName);
-                if (index < 0)
-                    dataItems.Add(new KeyValuePair<string, string>(itemName, value));
-                else
-                    dataItems[index] = new KeyValuePair<string, string>(itemName, value);
+                dataItems[itemName] = value;
                 Say("GetDataItemInstances_Start", hooks.GetDataItemInstances_Start(ref linkID, ref itemName, ref items));
                 Say("GetDataItemInstances", ilbo.GetDataItemInstances(linkID, itemName));
                 Say("GetDataItemInstances_End", hooks.GetDataItemInstances_End(ref linkID, ref itemName, ref items));
@@ -233,11 +231,11 @@ namespace adepadddset_host
         {
             var document = new XmlDocument();
             XmlElement screen = document.CreateElement("screen");
-            foreach (KeyValuePair<string, string> item in dataItems)
+            foreach (DictionaryEntry item in dataItems)
             {
                 XmlElement element = document.CreateElement("dataitem");
-                element.SetAttribute("name", item.Key);
-                element.InnerText = item.Value;
+                element.SetAttribute("name", (string)item.Key);
+                element.InnerText = (string)item.Value;
                 screen.AppendChild(element);
             }
             return document.AppendChild(screen);
