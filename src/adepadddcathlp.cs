@@ -51,8 +51,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string loginfo = "ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                this.FillMessageObject(loginfo, "ILBO0005", exx.Message);
+                this.FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -73,8 +72,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string loginfo = "ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")";
-                this.FillMessageObject(loginfo, "ILBO0007", exx.Message);
+                this.FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -92,9 +90,7 @@ namespace adepadddset_
             { }
             catch (Exception exx)
             {
-                string[] arrInfo = { "ep_ui_prf : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                string loginfo = string.Concat(arrInfo);
-                this.FillMessageObject(loginfo, "ILBO0010", exx.Message);
+                this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -136,9 +132,7 @@ namespace adepadddset_
             { return true; }
             catch (Exception exx)
             {
-                string[] loginfo = { "ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                string loginf = string.Concat(loginfo);
-                this.FillMessageObject(loginf, "ILBO0009", exx.Message);
+                this.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -159,9 +153,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] loginfo = { "ep_ui_prf : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                string loginf = string.Concat(loginfo);
-                this.FillMessageObject(loginf, "ILBO0006", exx.Message);
+                this.FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -230,9 +222,7 @@ namespace adepadddset_
             { }
             catch (Exception exx)
             {
-                string[] info1 = { "ep_ui_prf : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                string loginfo = string.Concat(info1);
-                this.FillMessageObject(loginfo, "ILBO0016", exx.Message);
+                this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -250,9 +240,7 @@ namespace adepadddset_
             { }
             catch (Exception exx)
             {
-                string[] info1 = { "ep_ui_prf : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                string loginfo = string.Concat(info1);
-                this.FillMessageObject(loginfo, "ILBO0017", exx.Message);
+                this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -289,8 +277,7 @@ namespace adepadddset_
             { }
             catch (Exception exx)
             {
-                string loginfo = "ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                this.FillMessageObject(loginfo, "ILBO0015", exx.Message);
+                this.FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -814,8 +801,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string info = "adepadddcathlp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                this.FillMessageObject(info, "ILBO0005", exx.Message);
+                this.FillMessageObject("adepadddcathlp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
 
             }
@@ -828,8 +814,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string info = "adepadddcathlp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")";
-                this.FillMessageObject(info, "ILBO0005", exx.Message);
+                this.FillMessageObject("adepadddcathlp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
               
             }
@@ -852,9 +837,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] info1 = { "adepadddcathlp : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" };
-                string info = string.Concat(info1);
-                this.FillMessageObject(info, "ILBO0005", exx.Message);
+                this.FillMessageObject("adepadddcathlp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
 
             }
@@ -867,9 +850,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-              string[] info1 = { "adepadddcathlp : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" };
-              string info = string.Concat(info1);
-              this.FillMessageObject(info, "ILBO0005", exx.Message);
+              this.FillMessageObject("adepadddcathlp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
               throw new Exception(exx.Message, exx);
               
             }
@@ -893,9 +874,7 @@ namespace adepadddset_
             }
             catch (System.Exception err)
             {
-                string[] info1 = { "adepadddcathlp : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" };
-                string info = string.Concat(info1);
-                this.FillMessageObject(info, "ILBO0005", err.Message);
+                this.FillMessageObject("adepadddcathlp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -907,9 +886,7 @@ namespace adepadddset_
             }
             catch (Exception err)
             {
-                string[] info1 = { "adepadddcathlp : GetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ")" };
-                string info = string.Concat(info1);
-                this.FillMessageObject(info, "ILBO0005", err.Message);
+                this.FillMessageObject("adepadddcathlp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -930,9 +907,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] info1 = { "adepadddcathlp : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                string info = string.Concat(info1);
-                this.FillMessageObject(info, "ILBO0006", exx.Message);
+                this.FillMessageObject("adepadddcathlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -944,9 +919,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] info1 = { "adepadddcathlp : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                string info = string.Concat(info1);
-                this.FillMessageObject(info, "ILBO0006", exx.Message);
+                this.FillMessageObject("adepadddcathlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -967,9 +940,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] info1 = { "adepadddcathlp : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                string info = string.Concat(info1);
-                this.FillMessageObject(info, "ILBO0006", exx.Message);
+                this.FillMessageObject("adepadddcathlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -981,9 +952,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-              string[] info1 = { "adepadddcathlp : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-              string info = string.Concat(info1);
-              this.FillMessageObject(info, "ILBO0006", exx.Message);
+              this.FillMessageObject("adepadddcathlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
               throw new Exception(exx.Message, exx);
             }
         }
@@ -1005,9 +974,7 @@ namespace adepadddset_
             }
             catch (Exception err)
             {
-                string[] info1 = { "adepadddcathlp : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                string info = string.Concat(info1);
-                this.FillMessageObject(info, "ILBO0006", err.Message);
+                this.FillMessageObject("adepadddcathlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1019,9 +986,7 @@ namespace adepadddset_
             }
             catch (Exception err)
             {
-                string[] info1 = { "adepadddcathlp : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                string info = string.Concat(info1);
-                this.FillMessageObject(info, "ILBO0006", err.Message);
+                this.FillMessageObject("adepadddcathlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", err.Message);
                 throw new Exception(err.Message, err);
             }
         }
@@ -1041,9 +1006,7 @@ namespace adepadddset_
             { }
             catch (Exception exx)
             {
-                string[] info1 = { "adepadddcathlp : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" };
-                string info = string.Concat(info1);
-                this.FillMessageObject(info, "ILBO0007", exx.Message);
+                this.FillMessageObject("adepadddcathlp : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1053,9 +1016,7 @@ namespace adepadddset_
             { }
             catch (Exception exx)
             {
-              string[] info1 = { "adepadddcathlp : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" };
-              string info = string.Concat(info1);
-              this.FillMessageObject(info, "ILBO0007", exx.Message);
+              this.FillMessageObject("adepadddcathlp : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
               throw new Exception(exx.Message, exx);
             }
         }
@@ -1075,9 +1036,7 @@ namespace adepadddset_
             { }
             catch (Exception exx)
             {
-                string[] info1 = { "adepadddcathlp : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" };
-                string info = string.Concat(info1);
-                this.FillMessageObject(info, "ILBO0007", exx.Message);
+                this.FillMessageObject("adepadddcathlp : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1087,9 +1046,7 @@ namespace adepadddset_
             { }
             catch (Exception exx)
             {
-              string[] info1 = { "adepadddcathlp : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" };
-              string info = string.Concat(info1);
-              this.FillMessageObject(info, "ILBO0007", exx.Message);
+              this.FillMessageObject("adepadddcathlp : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
               throw new Exception(exx.Message, exx);
             }
         }
@@ -1111,9 +1068,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] info1 = { "adepadddcathlp : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" };
-                string info = string.Concat(info1);
-                this.FillMessageObject(info, "ILBO0007", exx.Message);
+                this.FillMessageObject("adepadddcathlp : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1124,9 +1079,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-              string[] info1 = { "adepadddcathlp : SetDataItem(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\", nInstance = ", nInstance.ToString(), ", sValue = \"", sValue, "\")" };
-              string info = string.Concat(info1);
-              this.FillMessageObject(info, "ILBO0007", exx.Message);
+              this.FillMessageObject("adepadddcathlp : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
               throw new Exception(exx.Message, exx);
             }
         }
@@ -1180,9 +1133,7 @@ namespace adepadddset_
             { return true; }
             catch (Exception exx)
             {
-                string[] loginfo = { "adepadddcathlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                string loginf = string.Concat(loginfo);
-                this.FillMessageObject(loginf, "ILBO0009", exx.Message);
+                this.FillMessageObject("adepadddcathlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1193,9 +1144,7 @@ namespace adepadddset_
             { return true; }
             catch (Exception exx)
             {
-              string[] loginfo = { "adepadddcathlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-              string loginf = string.Concat(loginfo);
-              this.FillMessageObject(loginf, "ILBO0009", exx.Message);
+              this.FillMessageObject("adepadddcathlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
               return false;
             }
         }
@@ -1222,9 +1171,7 @@ namespace adepadddset_
             { return true; }
             catch (Exception exx)
             {
-                string[] loginfo = { "adepadddcathlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                string loginf = string.Concat(loginfo);
-                this.FillMessageObject(loginf, "ILBO0009", exx.Message);
+                this.FillMessageObject("adepadddcathlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1235,9 +1182,7 @@ namespace adepadddset_
             { return true; }
             catch (Exception exx)
             {
-              string[] loginfo = { "adepadddcathlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-              string loginf = string.Concat(loginfo);
-              this.FillMessageObject(loginf, "ILBO0009", exx.Message);
+              this.FillMessageObject("adepadddcathlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
               return false;
             }
         }
@@ -1264,9 +1209,7 @@ namespace adepadddset_
             { return true; }
             catch (Exception exx)
             {
-                string[] loginfo = { "adepadddcathlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                string loginf = string.Concat(loginfo);
-                this.FillMessageObject(loginf, "ILBO0009", exx.Message);
+                this.FillMessageObject("adepadddcathlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1277,9 +1220,7 @@ namespace adepadddset_
             { return true; }
             catch (Exception exx)
             {
-              string[] loginfo = { "adepadddcathlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-              string loginf = string.Concat(loginfo);
-              this.FillMessageObject(loginf, "ILBO0009", exx.Message);
+              this.FillMessageObject("adepadddcathlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
               return false;
             }
         }
@@ -1307,9 +1248,7 @@ namespace adepadddset_
             { return true; }
             catch (Exception exx)
             {
-                string[] loginfo = { "adepadddcathlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                string loginf = string.Concat(loginfo);
-                this.FillMessageObject(loginf, "ILBO0009", exx.Message);
+                this.FillMessageObject("adepadddcathlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1320,9 +1259,7 @@ namespace adepadddset_
             { return true; }
             catch (Exception exx)
             {
-              string[] loginfo = { "adepadddcathlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-              string loginf = string.Concat(loginfo);
-              this.FillMessageObject(loginf, "ILBO0009", exx.Message);
+              this.FillMessageObject("adepadddcathlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
               return false;
             }
         }
@@ -1350,9 +1287,7 @@ namespace adepadddset_
             { return true; }
             catch (Exception exx)
             {
-                string[] loginfo = { "adepadddcathlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                string loginf = string.Concat(loginfo);
-                this.FillMessageObject(loginf, "ILBO0009", exx.Message);
+                this.FillMessageObject("adepadddcathlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1363,9 +1298,7 @@ namespace adepadddset_
             { return true; }
             catch (Exception exx)
             {
-              string[] loginfo = { "adepadddcathlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-              string loginf = string.Concat(loginfo);
-              this.FillMessageObject(loginf, "ILBO0009", exx.Message);
+              this.FillMessageObject("adepadddcathlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
               return false;
             }
         }
@@ -1391,9 +1324,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] loginfo = { "adepadddcathlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                string loginf = string.Concat(loginfo);
-                this.FillMessageObject(loginf, "ILBO0009", exx.Message);
+                this.FillMessageObject("adepadddcathlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -1405,9 +1336,7 @@ namespace adepadddset_
             { return true; }
             catch (Exception exx)
             {
-              string[] loginfo = { "adepadddcathlp : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-              string loginf = string.Concat(loginfo);
-              this.FillMessageObject(loginf, "ILBO0009", exx.Message);
+              this.FillMessageObject("adepadddcathlp : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
               return false;
             }
         }
@@ -1426,9 +1355,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] loginfo = { "adepadddcathlp : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                string loginf = string.Concat(loginfo);
-                this.FillMessageObject(loginf, "ILBO0010", exx.Message);
+                this.FillMessageObject("adepadddcathlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1439,9 +1366,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] loginfo = { "adepadddcathlp : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                string loginf = string.Concat(loginfo);
-                this.FillMessageObject(loginf, "ILBO0010", exx.Message);
+                this.FillMessageObject("adepadddcathlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1460,9 +1385,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] loginfo = { "adepadddcathlp : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                string loginf = string.Concat(loginfo);
-                this.FillMessageObject(loginf, "ILBO0010", exx.Message);
+                this.FillMessageObject("adepadddcathlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1472,9 +1395,7 @@ namespace adepadddset_
             { }
             catch (Exception exx)
             {
-              string[] loginfo = { "adepadddcathlp : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-              string loginf = string.Concat(loginfo);
-              this.FillMessageObject(loginf, "ILBO0010", exx.Message);
+              this.FillMessageObject("adepadddcathlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
               throw new Exception(exx.Message, exx);
             }
         }
@@ -1493,9 +1414,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] loginfo = { "adepadddcathlp : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                string loginf = string.Concat(loginfo);
-                this.FillMessageObject(loginf, "ILBO0010", exx.Message);
+                this.FillMessageObject("adepadddcathlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1506,9 +1425,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-              string[] loginfo = { "adepadddcathlp : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-              string loginf = string.Concat(loginfo);
-              this.FillMessageObject(loginf, "ILBO0010", exx.Message);
+              this.FillMessageObject("adepadddcathlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
               throw new Exception(exx.Message, exx);
             }
         }
@@ -1528,9 +1445,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] loginfo = { "adepadddcathlp : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                string loginf = string.Concat(loginfo);
-                this.FillMessageObject(loginf, "ILBO0010", exx.Message);
+                this.FillMessageObject("adepadddcathlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1541,9 +1456,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] loginfo = { "adepadddcathlp : UpdateScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo =\"", nodeScreenInfo.OuterXml, "\")" };
-                string loginf = string.Concat(loginfo);
-                this.FillMessageObject(loginf, "ILBO0010", exx.Message);
+                this.FillMessageObject("adepadddcathlp : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2013,8 +1926,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string loginfo = "adepadddcathlp : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                this.FillMessageObject(loginfo, "ILBO0015", exx.Message);
+                this.FillMessageObject("adepadddcathlp : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2025,8 +1937,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string loginfo = "adepadddcathlp : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                this.FillMessageObject(loginfo, "ILBO0015", exx.Message);
+                this.FillMessageObject("adepadddcathlp : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2044,8 +1955,7 @@ namespace adepadddset_
             { }
             catch (Exception exx)
             {
-                string loginfo = "adepadddcathlp : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                this.FillMessageObject(loginfo, "ILBO0015", exx.Message);
+                this.FillMessageObject("adepadddcathlp : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2055,8 +1965,7 @@ namespace adepadddset_
             { }
             catch (Exception exx)
             {
-              string loginfo = "adepadddcathlp : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-              this.FillMessageObject(loginfo, "ILBO0015", exx.Message);
+              this.FillMessageObject("adepadddcathlp : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
               throw new Exception(exx.Message, exx);
             }
         }
@@ -2076,8 +1985,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string loginfo = "adepadddcathlp : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                this.FillMessageObject(loginfo, "ILBO0015", exx.Message);
+                this.FillMessageObject("adepadddcathlp : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2087,8 +1995,7 @@ namespace adepadddset_
             { }
             catch (Exception exx)
             {
-                string loginfo = "adepadddcathlp : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")";
-                this.FillMessageObject(loginfo, "ILBO0015", exx.Message);
+                this.FillMessageObject("adepadddcathlp : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2107,9 +2014,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] info1 = { "adepadddcathlp : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                string loginfo = string.Concat(info1);
-                this.FillMessageObject(loginfo, "ILBO0016", exx.Message);
+                this.FillMessageObject("adepadddcathlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2120,9 +2025,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] info1 = { "adepadddcathlp : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                string loginfo = string.Concat(info1);
-                this.FillMessageObject(loginfo, "ILBO0016", exx.Message);
+                this.FillMessageObject("adepadddcathlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2141,9 +2044,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] info1 = { "adepadddcathlp : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                string loginfo = string.Concat(info1);
-                this.FillMessageObject(loginfo, "ILBO0016", exx.Message);
+                this.FillMessageObject("adepadddcathlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2154,9 +2055,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] info1 = { "adepadddcathlp : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                string loginfo = string.Concat(info1);
-                this.FillMessageObject(loginfo, "ILBO0016", exx.Message);
+                this.FillMessageObject("adepadddcathlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2176,9 +2075,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] info1 = { "adepadddcathlp : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                string loginfo = string.Concat(info1);
-                this.FillMessageObject(loginfo, "ILBO0016", exx.Message);
+                this.FillMessageObject("adepadddcathlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
 
             }
@@ -2190,9 +2087,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] info1 = { "adepadddcathlp : GetScreenData(sTabName = \"", sTabName, "\", nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\")" };
-                string loginfo = string.Concat(info1);
-                this.FillMessageObject(loginfo, "ILBO0016", exx.Message);
+                this.FillMessageObject("adepadddcathlp : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
 
             }
@@ -2212,9 +2107,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] info1 = { "adepadddcathlp : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                string loginfo = string.Concat(info1);
-                this.FillMessageObject(loginfo, "ILBO0017", exx.Message);
+                this.FillMessageObject("adepadddcathlp : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2233,9 +2126,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] info1 = { "adepadddcathlp : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                string loginfo = string.Concat(info1);
-                this.FillMessageObject(loginfo, "ILBO0017", exx.Message);
+                this.FillMessageObject("adepadddcathlp : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -2255,9 +2146,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                string[] info1 = { "adepadddcathlp : GetTaskData(sTabName = \"", sTabName, "\", sTaskName = \"", sTaskName, "\",  nodeScreenInfo = \"", nodeScreenInfo.OuterXml, "\" )" };
-                string loginfo = string.Concat(info1);
-                this.FillMessageObject(loginfo, "ILBO0017", exx.Message);
+                this.FillMessageObject("adepadddcathlp : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
