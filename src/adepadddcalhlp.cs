@@ -23,12 +23,10 @@ namespace adepadddset_
          */
         public IControl GetControl(String sControlID)
         {
-            IControl ctrl = null;
-            
             try
             {
                 
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -42,11 +40,10 @@ namespace adepadddset_
          */
         public String GetDataItem(String sLinkID, String sDataItemName, Int64 nInstance)
         {
-            String sValue = "";
             try
             {
                                 
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -99,11 +96,9 @@ namespace adepadddset_
          */
         public IGlobalVariable GetVariable (string sVariable)
         {
-            IGlobalVariable objIGV = null;
-
             try
             {
-                return objIGV;
+                return null;
             }
             catch (Exception ex)
             {
@@ -143,12 +138,10 @@ namespace adepadddset_
          */
         public Int64 GetDataItemInstances(string sLinkID, string sDataItemName)
         {
-            Int64 nInstances = 1;
-            
             try
             {
                 
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -726,12 +719,10 @@ namespace adepadddset_
         public IControl GetControl_Start(ref Dictionary<string, object> htContextItems,
             ref String sControlID)
         {
-            IControl ctrl = null;
-            
             try
             {
 
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -742,12 +733,10 @@ namespace adepadddset_
         }
         public IControl GetControl_Start(ref Hashtable htContextItems, ref String sControlID)
         {
-            IControl ctrl = null;
-
             try
             {
 
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -761,12 +750,10 @@ namespace adepadddset_
          */
         public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref String sControlID)
         {
-            IControl ctrl = null;
-
             try
             {
 
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -776,12 +763,10 @@ namespace adepadddset_
         }
         public IControl GetControl_End(ref Hashtable htContextItems, ref String sControlID)
         {
-            IControl ctrl = null;
-
             try
             {
 
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -795,12 +780,10 @@ namespace adepadddset_
         public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems,
             ref String sControlID, ref Exception exx)
         {
-            IControl ctrl = null;
-
             try
             {
 
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -811,12 +794,10 @@ namespace adepadddset_
         }
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref String sControlID, ref Exception exx)
         {
-            IControl ctrl = null;
-
             try
             {
 
-                return ctrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -832,13 +813,11 @@ namespace adepadddset_
         public String GetDataItem_Start(ref String sLinkID, ref String sDataItemName,
             ref Int64 nInstance, ref Dictionary<string, object> htContextItems)
         {
-            String sValue = "";
-
             
             try
             {
 
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -850,13 +829,11 @@ namespace adepadddset_
         }
         public String GetDataItem_Start(ref String sLinkID, ref String sDataItemName, ref Int64 nInstance, ref Hashtable htContextItems)
         {
-            String sValue = "";
-
 
             try
             {
 
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -872,12 +849,10 @@ namespace adepadddset_
         public String GetDataItem_End(ref String sLinkID, ref String sDataItemName, ref Int64 nInstance, 
             ref Dictionary<string, object> htContextItems)
         {
-            String sValue = "";
-
             try
             {
 
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -889,12 +864,10 @@ namespace adepadddset_
         }
         public String GetDataItem_End(ref String sLinkID, ref String sDataItemName, ref Int64 nInstance, ref Hashtable htContextItems)
         {
-            String sValue = "";
-
             try
             {
 
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -910,12 +883,10 @@ namespace adepadddset_
         public String GetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref Int64 nInstance,
             ref Dictionary<string, object> htContextItems, ref Exception exx)
         {
-            String sValue = "";
-
             try
             {
 
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -927,12 +898,10 @@ namespace adepadddset_
         }
         public String GetDataItem_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref Int64 nInstance, ref Hashtable htContextItems, ref Exception exx)
         {
-            String sValue = "";
-
             try
             {
 
-                return sValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -950,12 +919,10 @@ namespace adepadddset_
         public Int64 GetDataItemInstances_Start(ref String sLinkID, ref String sDataItemName,
             ref Dictionary<string, object> htContextItems)
         {
-            Int64 nInstances = 1;
-            
             try
             {
 
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -967,12 +934,10 @@ namespace adepadddset_
         }
         public Int64 GetDataItemInstances_Start(ref String sLinkID, ref String sDataItemName, ref Hashtable htContextItems)
         {
-            Int64 nInstances = 1;
-
             try
             {
 
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -988,12 +953,10 @@ namespace adepadddset_
         public Int64 GetDataItemInstances_End(ref String sLinkID, ref String sDataItemName,
             ref Dictionary<string, object> htContextItems)
         {
-            Int64 nInstances = 1;
-
             try
             {
 
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1005,12 +968,10 @@ namespace adepadddset_
         }
         public Int64 GetDataItemInstances_End(ref String sLinkID, ref String sDataItemName, ref Hashtable htContextItems)
         {
-            Int64 nInstances = 1;
-
             try
             {
 
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1026,13 +987,11 @@ namespace adepadddset_
         public Int64 GetDataItemInstances_ErrHdlr(ref String sLinkID, ref String sDataItemName,
             ref Dictionary<string, object> htContextItems, ref Exception exx)
         {
-            Int64 nInstances = 1;
-
             
             try
             {
 
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1044,13 +1003,11 @@ namespace adepadddset_
         }
         public Int64 GetDataItemInstances_ErrHdlr(ref String sLinkID, ref String sDataItemName, ref Hashtable htContextItems, ref Exception exx)
         {
-            Int64 nInstances = 1;
-
 
             try
             {
 
-                return nInstances;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1163,11 +1120,9 @@ namespace adepadddset_
          */
         public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
         {
-            IGlobalVariable objIGV = null;
-
             try
             {
-               return objIGV;
+               return null;
             }
             catch (Exception ex)
             {
@@ -1178,11 +1133,9 @@ namespace adepadddset_
         }
         public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
-            IGlobalVariable objIGV = null;
-
             try
             {
-                return objIGV;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1922,11 +1875,10 @@ namespace adepadddset_
          */
         public Object GetContextValue_Start(ref String sContextName, ref Dictionary<string, object> htContextItems)
         {
-            Object sContextValue = null; 
             try
             {
                  
-                return sContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1937,11 +1889,10 @@ namespace adepadddset_
         }
         public Object GetContextValue_Start(ref String sContextName, ref Hashtable htContextItems)
         {
-            Object sContextValue = null;
             try
             {
 
-                return sContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1955,10 +1906,9 @@ namespace adepadddset_
          */
         public Object GetContextValue_End(ref String sContextName, ref Dictionary<string, object> htContextItems)
         {
-            Object sContextValue = null;
             try
             {
-                  return sContextValue;
+                  return null;
             }
             catch (Exception ex)
             {
@@ -1969,11 +1919,10 @@ namespace adepadddset_
         }
         public Object GetContextValue_End(ref String sContextName, ref Hashtable htContextItems)
         {
-            Object sContextValue = null;
             try
             {
 
-                return sContextValue;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1988,11 +1937,10 @@ namespace adepadddset_
          */
         public Object GetContextValue_ErrHdlr(ref String sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            Object sContextValue = null;
             try
             {
                  
-                return sContextValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2003,11 +1951,10 @@ namespace adepadddset_
         }
         public Object GetContextValue_ErrHdlr(ref String sContextName, ref Hashtable htContextItems, ref Exception ex)
         {
-            Object sContextValue = null;
             try
             {
 
-                return sContextValue;
+                return null;
             }
             catch (Exception exx)
             {
