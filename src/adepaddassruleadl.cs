@@ -1437,7 +1437,7 @@ public Boolean PreProcess2_After_ExecuteService(ref Dictionary<string, object> h
     }
     catch (Exception exc)
     {
-        FillMessageObject(@"adepaddassruleadl : PreProcess1()","ILBO0011", exc.Message);
+        FillMessageObject(@"adepaddassruleadl : PreProcess2()","ILBO0012", exc.Message);
         throw new Exception(exc.Message, exc);
     }
 }
@@ -1451,7 +1451,7 @@ public Boolean PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
     }
     catch (Exception exc)
     {
-        FillMessageObject(@"adepaddassruleadl : PreProcess1()","ILBO0011", exc.Message);
+        FillMessageObject(@"adepaddassruleadl : PreProcess2()","ILBO0012", exc.Message);
         throw new Exception(exc.Message, exc);
     }
 }
@@ -1545,7 +1545,7 @@ public Boolean PreProcess3_After_ExecuteService(ref Dictionary<string, object> h
     }
     catch (Exception exc)
     {
-        FillMessageObject(@"adepaddassruleadl : PreProcess1()","ILBO0011", exc.Message);
+        FillMessageObject(@"adepaddassruleadl : PreProcess3()","ILBO0013", exc.Message);
         throw new Exception(exc.Message, exc);
     }
 }
@@ -1559,7 +1559,7 @@ public Boolean PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
     }
     catch (Exception exc)
     {
-        FillMessageObject(@"adepaddassruleadl : PreProcess1()","ILBO0011", exc.Message);
+        FillMessageObject(@"adepaddassruleadl : PreProcess3()","ILBO0013", exc.Message);
         throw new Exception(exc.Message, exc);
     }
 }

@@ -1678,7 +1678,7 @@ namespace adepadddset_
             }
             catch (Exception ex)
             {
-                FillMessageObject("adepadddcalhlp : PreProcess1()", "ILBO0011",ex.Message);
+                FillMessageObject("adepadddcalhlp : PreProcess2()", "ILBO0012",ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1691,7 +1691,7 @@ namespace adepadddset_
             }
             catch (Exception ex)
             {
-                FillMessageObject("adepadddcalhlp : PreProcess1()", "ILBO0011",ex.Message);
+                FillMessageObject("adepadddcalhlp : PreProcess2()", "ILBO0012",ex.Message);
 
                 throw new Exception(ex.Message, ex);
             }
@@ -1794,7 +1794,7 @@ namespace adepadddset_
             }
             catch (Exception ex)
             {
-                FillMessageObject("adepadddcalhlp : PreProcess1()", "ILBO0011",ex.Message);
+                FillMessageObject("adepadddcalhlp : PreProcess3()", "ILBO0013",ex.Message);
                 
                 throw new Exception(ex.Message, ex);
             }
@@ -1807,7 +1807,7 @@ namespace adepadddset_
             }
             catch (Exception ex)
             {
-                FillMessageObject("adepadddcalhlp : PreProcess1()", "ILBO0011",ex.Message);
+                FillMessageObject("adepadddcalhlp : PreProcess3()", "ILBO0013",ex.Message);
                 
                 throw new Exception(ex.Message, ex);
             }

@@ -1281,7 +1281,7 @@ namespace adepadddset_
             }
             catch (System.Exception exx)
             {                
-                FillMessageObject("adepadddcateadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("adepadddcateadl : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1294,7 +1294,7 @@ namespace adepadddset_
             }
             catch (System.Exception exx)
             {                
-                FillMessageObject("adepadddcateadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("adepadddcateadl : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1386,7 +1386,7 @@ namespace adepadddset_
             }
             catch (System.Exception exx)
             {               
-                FillMessageObject("adepadddcateadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("adepadddcateadl : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1399,7 +1399,7 @@ namespace adepadddset_
             }
             catch (System.Exception exx)
             {               
-                FillMessageObject("adepadddcateadl : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("adepadddcateadl : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

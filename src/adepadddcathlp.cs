@@ -1605,7 +1605,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("adepadddcathlp : PreProcess1()", "ILBO0011", exx.Message);
+                this.FillMessageObject("adepadddcathlp : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1617,7 +1617,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("adepadddcathlp : PreProcess1()", "ILBO0011", exx.Message);
+                this.FillMessageObject("adepadddcathlp : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1733,7 +1733,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("adepadddcathlp : PreProcess1()", "ILBO0011", exx.Message);
+                this.FillMessageObject("adepadddcathlp : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1745,7 +1745,7 @@ namespace adepadddset_
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("adepadddcathlp : PreProcess1()", "ILBO0011", exx.Message);
+                this.FillMessageObject("adepadddcathlp : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

@@ -1231,7 +1231,7 @@ namespace adepadddset_
 			}
 			catch(Exception ex)
 			{
-				this.FillMessageObject("adepadddratehlp : PreProcess1()" , "ILBO0011" , ex.Message);
+				this.FillMessageObject("adepadddratehlp : PreProcess2()" , "ILBO0012" , ex.Message);
 				throw new Exception(ex.Message , ex);
 			}	
 		}
@@ -1243,7 +1243,7 @@ namespace adepadddset_
 			}
 			catch(Exception ex)
 			{
-				this.FillMessageObject("adepadddratehlp : PreProcess1()" , "ILBO0011" , ex.Message);
+				this.FillMessageObject("adepadddratehlp : PreProcess2()" , "ILBO0012" , ex.Message);
 				throw new Exception(ex.Message , ex);
 			}
 		}
@@ -1327,7 +1327,7 @@ namespace adepadddset_
 			}
 			catch(Exception ex)
 			{
-				this.FillMessageObject("adepadddratehlp : PreProcess1()" , "ILBO0011" , ex.Message);
+				this.FillMessageObject("adepadddratehlp : PreProcess3()" , "ILBO0013" , ex.Message);
 				throw new Exception(ex.Message , ex);
 			}	
 		}
@@ -1339,7 +1339,7 @@ namespace adepadddset_
 			}
 			catch(Exception ex)
 			{
-				this.FillMessageObject("adepadddratehlp : PreProcess1()" , "ILBO0011" , ex.Message);
+				this.FillMessageObject("adepadddratehlp : PreProcess3()" , "ILBO0013" , ex.Message);
 				throw new Exception(ex.Message , ex);
 			}
 		}

@@ -959,7 +959,7 @@ namespace adepadddset_ {
             try {
                 return (true);
             } catch (System.Exception ae) {
-                FillMessageObject("adepadddrulemain : " + "PreProcess1()", "ILBO0011", ae.Message);
+                FillMessageObject("adepadddrulemain : " + "PreProcess2()", "ILBO0012", ae.Message);
                 throw new System.Exception(ae.Message, ae);
             }
         }
@@ -968,7 +968,7 @@ namespace adepadddset_ {
             try {
                 return (true);
             } catch (System.Exception ae) {
-                FillMessageObject("adepadddrulemain : " + "PreProcess1()", "ILBO0011", ae.Message);
+                FillMessageObject("adepadddrulemain : " + "PreProcess2()", "ILBO0012", ae.Message);
                 throw new System.Exception(ae.Message, ae);
             }
         }
@@ -1031,7 +1031,7 @@ namespace adepadddset_ {
             try {
                 return (true);
             } catch (System.Exception ae) {
-                FillMessageObject("adepadddrulemain : " + "PreProcess1()", "ILBO0011", ae.Message);
+                FillMessageObject("adepadddrulemain : " + "PreProcess3()", "ILBO0013", ae.Message);
                 throw new System.Exception(ae.Message, ae);
             }
         }
@@ -1040,7 +1040,7 @@ namespace adepadddset_ {
             try {
                 return (true);
             } catch (System.Exception ae) {
-                FillMessageObject("adepadddrulemain : " + "PreProcess1()", "ILBO0011", ae.Message);
+                FillMessageObject("adepadddrulemain : " + "PreProcess3()", "ILBO0013", ae.Message);
                 throw new System.Exception(ae.Message, ae);
             }
         }

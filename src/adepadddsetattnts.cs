@@ -1618,7 +1618,7 @@ namespace adepadddset_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("adepadddsetattnts : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("adepadddsetattnts : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             finally
@@ -1635,7 +1635,7 @@ namespace adepadddset_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("adepadddsetattnts : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("adepadddsetattnts : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             finally
@@ -1756,7 +1756,7 @@ namespace adepadddset_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("adepadddsetattnts : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("adepadddsetattnts : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             finally
@@ -1773,7 +1773,7 @@ namespace adepadddset_
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("adepadddsetattnts : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("adepadddsetattnts : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             finally
